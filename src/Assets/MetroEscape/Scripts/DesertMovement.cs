@@ -17,9 +17,9 @@ public class DesertMovement : MonoBehaviour
     //collision chanage the shape of the paths randomly
     private void OnCollisionEnter(Collision collision)
     { 
-        var n = Mathf.PerlinNoise(transform.position.x / 5f + Time.time * 0.5f, transform.position.z / 5f + Time.time * 1f);
+        var noise = Mathf.PerlinNoise(transform.position.x / 5f + Time.time * 0.5f, transform.position.z / 5f + Time.time * 1f);
 
-        transform.localScale = new Vector3(2f, n * 1.5f + 2f, 2f);
+        transform.localScale = new Vector3(2f, noise * 1.5f + 2f, 2f);
     }
     //We dont care this method
     //This does not make any differece of the shape anyway
